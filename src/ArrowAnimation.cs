@@ -3,7 +3,6 @@ using UnityEngine;
 public class ArrowAnimation : MonoBehaviour {
 	bool on;
 	float waittime = 0.8f;
-	bool isstartPs;
 	Vector3 start;
 	Vector3 middle;
 	Vector3 end;
