@@ -6,12 +6,12 @@ public class AfterBeeAttack : MonoBehaviour {
 	public Transform[] BeeSpanTrans;
 	public AttackManager _attckMgrScript;
 	void OnTriggerEnter(Collider other) {
-		if(other.transform.tag == "Enemy") {
+		if(other.tag == "Enemy") {
 			CameraShake.shakeDuration = 1f;
 			_attckMgrScript.Arrow.SetActive(false);
-			other.transform.gameObject.GetComponent<BeeMovements>().isAttack = false;
+			other.gameObject.GetComponent<BeeMovements>().isAttack = false;
 			// Coroutine runs on this object, so deactivating the bee does not stop it.
-			StartCoroutine(HideBee(other.transform.gameObject));
+			StartCoroutine(HideBee(other.gameObject));
 		}
 	}
 
